@@ -13,6 +13,7 @@ namespace Fenralor.Beretta_ARX160
     {
         internal static readonly string BasePath = Path.GetDirectoryName(Assembly
             .GetExecutingAssembly().Location);
+        internal new static ManualLogSource Logger;
 
         public Beretta_ARX160Plugin()
         {
