@@ -15,10 +15,6 @@ namespace Fenralor.Beretta_ARX160
             .GetExecutingAssembly().Location);
         internal new static ManualLogSource Logger;
 
-        public Beretta_ARX160Plugin()
-        {
-        }
-
         ////////////////////////////////////////////
         //                                        //
         //              LOAD METHODS              //
