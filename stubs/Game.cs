@@ -25,10 +25,6 @@ namespace BepInEx.Logging
     }
 }
 
-namespace BepInEx.Configuration
-{
-}
-
 namespace HarmonyLib
 {
     public static class HarmonyExtensions
